@@ -6,7 +6,7 @@ namespace SolteRen.kApi.Core
   /// Holds a single item of a native type; the item lives in native memory and is reached through
   /// Item.
   /// </summary>
-  [kApiType(kType.kBOX)]
+  [kApiType(kType.Box)]
   public class kBox : kData
   {
     public kBox(kHandle handle)

@@ -2,7 +2,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kCAMERAMSG)]
+  [kApiType(kType.CameraMsg)]
   public class kCameraMsg : kMessage
   {
     public kCameraMsg(kHandle handle)

@@ -3,7 +3,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kDIAGMSG)]
+  [kApiType(kType.DiagMsg)]
   public class kDiagMsg : kMessage
   {
     public kDiagMsg(kHandle handle)

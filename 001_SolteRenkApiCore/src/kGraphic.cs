@@ -36,7 +36,7 @@ namespace SolteRen.kApi.Core
     protected internal kHandle handle;
   }
 
-  [kApiType(kType.kGRAPHICIT)]
+  [kApiType(kType.GraphicIt)]
   class kGraphicIt : kData, kIterator
   {
     public kGraphicIt(kHandle handle) : base(handle) { }
@@ -45,7 +45,19 @@ namespace SolteRen.kApi.Core
     public unsafe void* Next() { return kCoreApi.kIteratorNext(handle); }
   }
 
-  [kApiType(kType.kGRAPHIC)]
+  /// <summary>
+  /// The iterator that kCollectionGetIterator hands out for a queue, result or plot.
+  /// </summary>
+  [kApiType(kType.ArrayIt)]
+  class kArrayIt : kData, kIterator
+  {
+    public kArrayIt(kHandle handle) : base(handle) { }
+
+    public bool HasNext { get { return kApi.ToBool(kCoreApi.kIteratorHasNext(handle)); } }
+    public unsafe void* Next() { return kCoreApi.kIteratorNext(handle); }
+  }
+
+  [kApiType(kType.Graphic)]
   public class kGraphic : kData
   {
     public kGraphic(kHandle handle) : base(handle) { }

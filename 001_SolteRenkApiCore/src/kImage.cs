@@ -6,7 +6,7 @@ namespace SolteRen.kApi.Core
   /// Pixels live in native memory; Data and At return raw pointers valid only while this image
   /// holds that buffer.
   /// </summary>
-  [kApiType(kType.kIMAGE)]
+  [kApiType(kType.Image)]
   public class kImage : kData
   {
     public kImage(kHandle handle)

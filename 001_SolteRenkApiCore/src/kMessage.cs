@@ -2,7 +2,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kMSG)]
+  [kApiType(kType.Message)]
   public abstract class kMessage : kData
   {
     protected kMessage() { }

@@ -2,7 +2,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kNETMSG)]
+  [kApiType(kType.NetMsg)]
   public class kNetMsg : kMessage
   {
     public kNetMsg(kHandle handle)

@@ -2,7 +2,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kPIPEMSG)]
+  [kApiType(kType.PipeMsg)]
   public class kPipeMsg : kMessage
   {
     public kPipeMsg(kHandle handle)

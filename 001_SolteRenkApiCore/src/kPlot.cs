@@ -3,7 +3,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kPLOT)]
+  [kApiType(kType.Plot)]
   public class kPlot : kData
   {
     public kPlot(kHandle handle)

@@ -2,7 +2,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kQUEUE)]
+  [kApiType(kType.Queue)]
   public class kQueue : kData, kCollection
   {
     public kQueue(kHandle handle)

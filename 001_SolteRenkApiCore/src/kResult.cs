@@ -2,7 +2,7 @@ using SolteRen.kApi.Core.X;
 
 namespace SolteRen.kApi.Core
 {
-  [kApiType(kType.kRESULT)]
+  [kApiType(kType.Result)]
   public class kResult : kData, kCollection
   {
     public kResult(kHandle handle)
@@ -16,8 +16,8 @@ namespace SolteRen.kApi.Core
     /// Items are always object handles, so ItemType and ItemSize are fixed and never ask the native
     /// side.
     /// </summary>
-    public kType ItemType { get { return kType.kOBJECT; } }
-    public int ItemSize { get { return kTypeInfo.Size(kType.kOBJECT); } }
+    public kType ItemType { get { return kType.Object; } }
+    public int ItemSize { get { return kTypeInfo.Size(kType.Object); } }
     public long Id { get { return kCoreApi.kResultId(handle); } }
     public int Count { get { return (int)kCoreApi.kResultCount(handle); } }
     public unsafe void* Data { get { return kCoreApi.kResultData(handle); } }

@@ -6,7 +6,7 @@ namespace SolteRen.kApi.Core
   /// Carries statistics data as a child object; unlike the other messages it exposes no attribute
   /// struct.
   /// </summary>
-  [kApiType(kType.kSTATMSG)]
+  [kApiType(kType.StatMsg)]
   public class kStatMsg : kMessage
   {
     public kStatMsg(kHandle handle) : base(handle) { }

@@ -378,7 +378,7 @@ namespace SolteRen.kApi.X
             // This first construction is overwritten on the next line; only the handle built from
             // the native result reaches the caller.
             stream = new kHandle();
-            stream = new kHandle(Module1.kSerializerStream(serializer.handle));
+            stream = new kHandle(NativeApi.kSerializerStream(serializer.handle));
             @object = stream;
             return kStatus.kOk;
         }
@@ -429,97 +429,120 @@ namespace SolteRen.kApi.X
 }
 
 /// <summary>
-/// Native entry points bound through MethodImplOptions.Unmanaged instead of DllImport; they return
-/// raw pointers, and the suppressed security check removes the per-call stack walk.
+/// Native entry points of kApi.dll that return raw pointers or take the raw 32-bit handle; the
+/// suppressed security check removes the per-call stack walk.
 /// </summary>
 [System.Security.SuppressUnmanagedCodeSecurity]
-internal class Module1
+internal class NativeApi
 {
     /// <summary>
     /// Pointer-returning accessors give a view into the native message, not a copy, so they are
     /// only valid while the message is alive.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kCameraMsgData(void* message);
+    extern public static unsafe void* kCameraMsgData(int message);
 
     /// <summary>
     /// Returned sbyte* values are native narrow-character strings owned by the native object, and
     /// must be copied before that object is released.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe sbyte* kDataLabel(void* data);
+    extern public static unsafe sbyte* kDataLabel(int data);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kDiagMsgConsole(void* message);
+    extern public static unsafe void* kDiagMsgConsole(int message);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kDiagMsgDisplay(void* message);
+    extern public static unsafe void* kDiagMsgDisplay(int message);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kDiagMsgProbes(void* message);
+    extern public static unsafe void* kDiagMsgProbes(int message);
 
     /// <summary>
     /// The font, marker, pen and brush helpers take enum values as plain ints; pass the
     /// kFontFamily, kFontStyle and kMarkerShape values cast to int.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kGraphicAddFont(void* graphic, int family, int style, float height);
+    extern public static unsafe void* kGraphicAddFont(int graphic, int family, int style, float height);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kGraphicAddMarker(void* graphic, int shape, float size);
+    extern public static unsafe void* kGraphicAddMarker(int graphic, int shape, float size);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kGraphicAddPen(void* graphic, uint color, float width);
+    extern public static unsafe void* kGraphicAddPen(int graphic, uint color, float width);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kGraphicAddSolidBrush(void* graphic, uint color);
+    extern public static unsafe void* kGraphicAddSolidBrush(int graphic, uint color);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     extern public static unsafe sbyte* kGraphicString32fData(SolteRen.kApi.Core.X.kGraphicString32fTag* text);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     extern public static unsafe sbyte* kGraphicString32sData(SolteRen.kApi.Core.X.kGraphicString32sTag* text);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe SolteRen.kApi.Core.kRect32sTag kImageWorld(void* image);
+    extern public static unsafe SolteRen.kApi.Core.kRect32s kImageWorld(int image);
 
     /// <summary>
     /// kIdCreate packs kind, group and index into one 64-bit identifier, the same width returned by
     /// kMessageSource.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     extern public static unsafe ulong kIdCreate(uint kind, uint group, uint index);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe ulong kMessageSource(void* message);
+    extern public static unsafe ulong kMessageSource(int message);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kPipeMsgData(void* message);
+    extern public static unsafe void* kPipeMsgData(int message);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe SolteRen.kApi.Core.kRect32fTag kPlotWorld(void* plot);
+    extern public static unsafe SolteRen.kApi.Core.kRect32f kPlotWorld(int plot);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe sbyte* kPlotTitle(void* plot);
+    extern public static unsafe sbyte* kPlotTitle(int plot);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe sbyte* kPlotXTitle(void* plot);
+    extern public static unsafe sbyte* kPlotXTitle(int plot);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe sbyte* kPlotYTitle(void* plot);
+    extern public static unsafe sbyte* kPlotYTitle(int plot);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe sbyte* kStringChars(void* str);
+    extern public static unsafe sbyte* kStringChars(int str);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kStatMsgData(void* message);
+    extern public static unsafe void* kStatMsgData(int message);
 
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kTerrainGetProfile(void* terrain);
+    extern public static unsafe void* kTerrainGetProfile(int terrain);
 
     /// <summary>
     /// Used by kTypeApi.kSerializerStream, which wraps this raw pointer in a kHandle.
     /// </summary>
+    [System.Runtime.InteropServices.DllImport("kApi.dll")]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    extern public static unsafe void* kSerializerStream(void* serializer);
+    extern public static unsafe void* kSerializerStream(int serializer);
 }

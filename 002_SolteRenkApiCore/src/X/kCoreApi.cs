@@ -611,6 +611,12 @@ public struct kCoreApi
 	[MethodImpl(MethodImplOptions.ForwardRef)]
 	public static extern kStatus kImageSetWorld(kHandle plot, int x, int y, int width, int height);
 
+	public unsafe static kRect32s kImageWorld(kHandle image)
+	{
+		kRect32s result = NativeApi.kImageWorld(image.handle);
+		return result;
+	}
+
 	[DllImport("kApi.dll")]
 	[MethodImpl(MethodImplOptions.ForwardRef)]
 	public static extern kStatus kImageZero(kHandle image);
@@ -730,6 +736,12 @@ public struct kCoreApi
 	[DllImport("kApi.dll")]
 	[MethodImpl(MethodImplOptions.ForwardRef)]
 	public static extern kStatus kPlotSetWorld(kHandle plot, float x, float y, float width, float height);
+
+	public unsafe static kRect32f kPlotWorld(kHandle plot)
+	{
+		kRect32f result = NativeApi.kPlotWorld(plot.handle);
+		return result;
+	}
 
 	[DllImport("kApi.dll")]
 	[MethodImpl(MethodImplOptions.ForwardRef)]
