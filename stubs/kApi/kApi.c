@@ -441,12 +441,13 @@ void *kResultAttributeAt(kHandle result, uint32_t index)
 
 /* ---- plot: object handles with a world, a back colour and three titles ---- */
 
-static void setText(char **slot, const char *text)
+static kStatus setText(char **slot, const char *text)
 {
     char *copy = arenaText(text ? text : "", "");
-    if (!copy) return;
+    if (!copy) return kERROR_MEMORY;
     arenaFree(*slot);
     *slot = copy;
+    return kOK;
 }
 
 kStatus kPlotInit(kHandle plot)
@@ -455,10 +456,10 @@ kStatus kPlotInit(kHandle plot)
     p->world = (kRect32f){ 0, 0, 0, 0 };
     p->backColor = 0;
     p->count = 0;
-    setText(&p->title, "");
-    setText(&p->xTitle, "");
-    setText(&p->yTitle, "");
-    return kOK;
+    kStatus status = setText(&p->title, "");
+    if (status == kOK) status = setText(&p->xTitle, "");
+    if (status == kOK) status = setText(&p->yTitle, "");
+    return status;
 }
 
 kStatus kPlotSetWorld(kHandle plot, float x, float y, float width, float height)
@@ -472,9 +473,9 @@ kRect32f kPlotWorld(kHandle plot) { return ((Plot *)kPTR(plot))->world; }
 kStatus kPlotSetBackColor(kHandle plot, uint32_t backColor) { ((Plot *)kPTR(plot))->backColor = backColor; return kOK; }
 uint32_t kPlotBackColor(kHandle plot) { return ((Plot *)kPTR(plot))->backColor; }
 
-kStatus kPlotSetTitle(kHandle plot, const char *title) { setText(&((Plot *)kPTR(plot))->title, title); return kOK; }
-kStatus kPlotSetXTitle(kHandle plot, const char *title) { setText(&((Plot *)kPTR(plot))->xTitle, title); return kOK; }
-kStatus kPlotSetYTitle(kHandle plot, const char *title) { setText(&((Plot *)kPTR(plot))->yTitle, title); return kOK; }
+kStatus kPlotSetTitle(kHandle plot, const char *title) { return setText(&((Plot *)kPTR(plot))->title, title); }
+kStatus kPlotSetXTitle(kHandle plot, const char *title) { return setText(&((Plot *)kPTR(plot))->xTitle, title); }
+kStatus kPlotSetYTitle(kHandle plot, const char *title) { return setText(&((Plot *)kPTR(plot))->yTitle, title); }
 const char *kPlotTitle(kHandle plot) { const char *t = ((Plot *)kPTR(plot))->title; return t ? t : ""; }
 const char *kPlotXTitle(kHandle plot) { const char *t = ((Plot *)kPTR(plot))->xTitle; return t ? t : ""; }
 const char *kPlotYTitle(kHandle plot) { const char *t = ((Plot *)kPTR(plot))->yTitle; return t ? t : ""; }
