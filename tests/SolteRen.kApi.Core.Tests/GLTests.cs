@@ -42,5 +42,35 @@ namespace SolteRen.kApi.Core.Tests
       OSMesaDestroyContext(context);
       Marshal.FreeHGlobal(buffer);
     }
+
+    [Fact]
+    public void QueriesAnswerTheState()
+    {
+      IntPtr buffer = Marshal.AllocHGlobal(Size * Size * 4), context = OSMesaCreateContext(RGBA, IntPtr.Zero);
+      Assert.NotEqual(0, OSMesaMakeCurrent(context, buffer, UNSIGNED_BYTE, Size, Size));
+
+      GL.ColorMask(true, false, true, false);
+      var mask = new byte[4];
+      GL.GetBooleanv(GL.COLOR_WRITEMASK, mask);
+      Assert.Equal(new byte[] { 1, 0, 1, 0 }, mask);
+
+      GL.Enable(GL.DEPTH_TEST);
+      Assert.True(GL.IsEnabled(GL.DEPTH_TEST));
+      Assert.False(GL.IsEnabled(GL.FOG));
+      uint list = (uint)GL.GenLists(1);
+      GL.NewList(list, GL.COMPILE);
+      GL.EndList();
+      Assert.True(GL.IsList(list));
+      Assert.False(GL.IsList(list + 1));
+      var textures = new uint[1];
+      GL.GenTextures(1, textures);
+      GL.BindTexture(GL.TEXTURE_2D, textures[0]);
+      Assert.True(GL.IsTexture(textures[0]));
+      Assert.False(GL.IsTexture(textures[0] + 1));
+      Assert.True(GL.AreTexturesResident(1, textures, new byte[1]));
+      Assert.False(GL.AreTexturesResident(1, new[] { textures[0] + 1 }, new byte[1]));
+      OSMesaDestroyContext(context);
+      Marshal.FreeHGlobal(buffer);
+    }
   }
 }

@@ -715,7 +715,7 @@ namespace SolteRen.Support.OpenGL
 		[DllImport(GL_LIB, EntryPoint = "glAlphaFunc")]
 		public static extern void AlphaFunc(UInt32 func, Single reference);
 		[DllImport(GL_LIB, EntryPoint = "glAreTexturesResident")]
-		public static extern void AreTexturesResident(int n, [In] UInt32[] textures, [Out] bool[] residences);
+		[return: MarshalAs(UnmanagedType.I1)] public static extern bool AreTexturesResident(int n, [In] UInt32[] textures, [Out] byte[] residences);
 		[DllImport(GL_LIB, EntryPoint = "glArrayElement")]
 		public static extern void ArrayElement(int i);
 		[DllImport(GL_LIB, EntryPoint = "glBegin")]
@@ -909,7 +909,7 @@ namespace SolteRen.Support.OpenGL
 		[DllImport(GL_LIB, EntryPoint = "glGenTextures")]
 		public static extern void GenTextures(int n, [Out] UInt32[] textures);
 		[DllImport(GL_LIB, EntryPoint = "glGetBooleanv")]
-		public static extern void GetBooleanv(UInt32 pname, [Out] bool[] parameters);
+		public static extern void GetBooleanv(UInt32 pname, [Out] byte[] parameters);
 		[DllImport(GL_LIB, EntryPoint = "glGetClipPlane")]
 		public static extern void GetClipPlane(UInt32 plane, [Out] double[] equation);
 		[DllImport(GL_LIB, EntryPoint = "glGetDoublev")]
@@ -997,11 +997,11 @@ namespace SolteRen.Support.OpenGL
 		[DllImport(GL_LIB, EntryPoint = "glInterleavedArrays")]
 		public static unsafe extern void InterleavedArrays(UInt32 format, int stride, void* pointer);
 		[DllImport(GL_LIB, EntryPoint = "glIsEnabled")]
-		public static extern void IsEnabled(UInt32 cap);
+		[return: MarshalAs(UnmanagedType.I1)] public static extern bool IsEnabled(UInt32 cap);
 		[DllImport(GL_LIB, EntryPoint = "glIsList")]
-		public static extern void IsList(UInt32 list);
+		[return: MarshalAs(UnmanagedType.I1)] public static extern bool IsList(UInt32 list);
 		[DllImport(GL_LIB, EntryPoint = "glIsTexture")]
-		public static extern void IsTexture(UInt32 texture);
+		[return: MarshalAs(UnmanagedType.I1)] public static extern bool IsTexture(UInt32 texture);
 		[DllImport(GL_LIB, EntryPoint = "glLightModelf")]
 		public static extern void LightModelf(UInt32 pname, Single param);
 		[DllImport(GL_LIB, EntryPoint = "glLightModelfv")]
