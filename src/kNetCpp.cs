@@ -322,10 +322,10 @@ namespace SolteRen.kApi.X
 
         unsafe public static int kObjectIsInitialized(kHandle @object)
         {
-            // Reads the second 32-bit word of the native object header and tests bit 2 (value 2),
+            // Reads the second 32-bit word of the native object header and tests bit 1 (value 2),
             // so a header word of 7 gives 1 and 4 gives 0. The handle must point at a live native
             // object; a null or released handle is dereferenced directly, with no status check.
-            return !((((int*)@object.handle)[1] & 2) == 0) ? 1 : 0;
+            return (((int*)@object.handle)[1] & 2) != 0 ? 1 : 0;
         }
 
         /// <summary>
@@ -374,12 +374,7 @@ namespace SolteRen.kApi.X
         /// </summary>
         unsafe public static kStatus kSerializerStream(kHandle serializer, out kHandle @object)
         {
-            kHandle stream;
-            // This first construction is overwritten on the next line; only the handle built from
-            // the native result reaches the caller.
-            stream = new kHandle();
-            stream = new kHandle(NativeApi.kSerializerStream(serializer.handle));
-            @object = stream;
+            @object = new kHandle(NativeApi.kSerializerStream(serializer.handle));
             return kStatus.kOk;
         }
 

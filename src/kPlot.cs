@@ -61,8 +61,7 @@ namespace SolteRen.kApi.Core
     /// </summary>
     public unsafe kData At(int index)
     {
-      kHandle handle = *(kHandle*)kCoreApi.kPlotAt(this.handle, (uint)index);
-      return (kData)kObject.FromHandle(handle);
+      return (kData)kObject.FromHandle(*(kHandle*)kCoreApi.kPlotAt(handle, (uint)index));
     }
 
     public kIterator GetIterator(kAlloc alloc)

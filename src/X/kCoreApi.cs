@@ -233,11 +233,10 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kStatus kCameraMsgSetData(kHandle msg, kHandle data)
 	{
-		*(int*)(checked((nint)unchecked(msg.handle + 11 * 4))) = data.handle;
-		// The status is always 1 because the direct store cannot report failure; callers that test
+		*(int*)(msg.handle + 11 * 4) = data.handle;
+		// The status is always kOk because the direct store cannot report failure; callers that test
 		// the status will never see an error from this call.
-		int result = 1;
-		return (kStatus)result;
+		return kStatus.kOk;
 	}
 
 	/// <summary>
@@ -247,11 +246,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kCameraMsgData(kHandle msg)
 	{
-		// Each wrapper of this shape starts from default(kHandle) and then replaces it at once, so
-		// the default value is never returned.
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kCameraMsgData(msg.handle));
-		return result;
+		return new kHandle(NativeApi.kCameraMsgData(msg.handle));
 	}
 
 	[DllImport("kApi.dll")]
@@ -363,8 +358,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static string kDataLabel(kHandle data)
 	{
-		string result = Conversions.CstrToString(NativeApi.kDataLabel(data.handle));
-		return result;
+		return Conversions.CstrToString(NativeApi.kDataLabel(data.handle));
 	}
 
 	[DllImport("kApi.dll")]
@@ -381,9 +375,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kDiagMsgDisplay(kHandle msg)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kDiagMsgDisplay(msg.handle));
-		return result;
+		return new kHandle(NativeApi.kDiagMsgDisplay(msg.handle));
 	}
 
 	/// <summary>
@@ -391,9 +383,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kDiagMsgConsole(kHandle msg)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kDiagMsgConsole(msg.handle));
-		return result;
+		return new kHandle(NativeApi.kDiagMsgConsole(msg.handle));
 	}
 
 	/// <summary>
@@ -401,9 +391,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kDiagMsgProbes(kHandle msg)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kDiagMsgProbes(msg.handle));
-		return result;
+		return new kHandle(NativeApi.kDiagMsgProbes(msg.handle));
 	}
 
 	[DllImport("kApi.dll")]
@@ -511,16 +499,12 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kGraphicAddSolidBrush(kHandle graphic, uint color)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kGraphicAddSolidBrush(graphic.handle, color));
-		return result;
+		return new kHandle(NativeApi.kGraphicAddSolidBrush(graphic.handle, color));
 	}
 
 	public unsafe static kHandle kGraphicAddPen(kHandle graphic, uint color, float width)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kGraphicAddPen(graphic.handle, color, width));
-		return result;
+		return new kHandle(NativeApi.kGraphicAddPen(graphic.handle, color, width));
 	}
 
 	/// <summary>
@@ -529,9 +513,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kGraphicAddFont(kHandle graphic, kFontFamily family, kFontStyle style, float height)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kGraphicAddFont(graphic.handle, (int)family, (int)style, height));
-		return result;
+		return new kHandle(NativeApi.kGraphicAddFont(graphic.handle, (int)family, (int)style, height));
 	}
 
 	/// <summary>
@@ -539,9 +521,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kGraphicAddMarker(kHandle graphic, kMarkerShape shape, float size)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kGraphicAddMarker(graphic.handle, (int)shape, size));
-		return result;
+		return new kHandle(NativeApi.kGraphicAddMarker(graphic.handle, (int)shape, size));
 	}
 
 	[DllImport("kApi.dll")]
@@ -567,8 +547,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static string kGraphicString32sData(void* item)
 	{
-		string result = Conversions.CstrToString(NativeApi.kGraphicString32sData((kGraphicString32sTag*)item));
-		return result;
+		return Conversions.CstrToString(NativeApi.kGraphicString32sData((kGraphicString32sTag*)item));
 	}
 
 	/// <summary>
@@ -576,8 +555,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static string kGraphicString32fData(void* item)
 	{
-		string result = Conversions.CstrToString(NativeApi.kGraphicString32fData((kGraphicString32fTag*)item));
-		return result;
+		return Conversions.CstrToString(NativeApi.kGraphicString32fData((kGraphicString32fTag*)item));
 	}
 
 	[DllImport("kApi.dll")]
@@ -613,8 +591,7 @@ public struct kCoreApi
 
 	public unsafe static kRect32s kImageWorld(kHandle image)
 	{
-		kRect32s result = NativeApi.kImageWorld(image.handle);
-		return result;
+		return NativeApi.kImageWorld(image.handle);
 	}
 
 	[DllImport("kApi.dll")]
@@ -666,9 +643,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kId kMessageSource(kHandle msg)
 	{
-		kId result = default(kId);
-		result = new kId(NativeApi.kMessageSource(msg.handle));
-		return result;
+		return new kId(NativeApi.kMessageSource(msg.handle));
 	}
 
 	/// <summary>
@@ -680,8 +655,7 @@ public struct kCoreApi
 	{
 		// A non-zero value means suppressed; the int is returned as read, with no conversion to
 		// bool.
-		int result = *(int*)(checked((nint)unchecked(msg.handle + 10 * 4)));
-		return result;
+		return *(int*)(msg.handle + 10 * 4);
 	}
 
 	[DllImport("kApi.dll")]
@@ -715,18 +689,15 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kStatus kPipeMsgSetData(kHandle msg, kHandle data)
 	{
-		*(int*)(checked((nint)unchecked(msg.handle + 11 * 4))) = data.handle;
-		// The status is always 1, so a caller cannot tell from it whether the message really holds
+		*(int*)(msg.handle + 11 * 4) = data.handle;
+		// The status is always kOk, so a caller cannot tell from it whether the message really holds
 		// the new data.
-		int result = 1;
-		return (kStatus)result;
+		return kStatus.kOk;
 	}
 
 	public unsafe static kHandle kPipeMsgData(kHandle msg)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kPipeMsgData(msg.handle));
-		return result;
+		return new kHandle(NativeApi.kPipeMsgData(msg.handle));
 	}
 
 	[DllImport("kApi.dll")]
@@ -739,8 +710,7 @@ public struct kCoreApi
 
 	public unsafe static kRect32f kPlotWorld(kHandle plot)
 	{
-		kRect32f result = NativeApi.kPlotWorld(plot.handle);
-		return result;
+		return NativeApi.kPlotWorld(plot.handle);
 	}
 
 	[DllImport("kApi.dll")]
@@ -786,8 +756,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static string kPlotTitle(kHandle plot)
 	{
-		string result = Conversions.CstrToString(NativeApi.kPlotTitle(plot.handle), 64);
-		return result;
+		return Conversions.CstrToString(NativeApi.kPlotTitle(plot.handle), 64);
 	}
 
 	/// <summary>
@@ -795,8 +764,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static string kPlotXTitle(kHandle plot)
 	{
-		string result = Conversions.CstrToString(NativeApi.kPlotXTitle(plot.handle), 64);
-		return result;
+		return Conversions.CstrToString(NativeApi.kPlotXTitle(plot.handle), 64);
 	}
 
 	/// <summary>
@@ -804,8 +772,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static string kPlotYTitle(kHandle plot)
 	{
-		string result = Conversions.CstrToString(NativeApi.kPlotYTitle(plot.handle), 64);
-		return result;
+		return Conversions.CstrToString(NativeApi.kPlotYTitle(plot.handle), 64);
 	}
 
 	[DllImport("kApi.dll")]
@@ -935,8 +902,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static string kStringChars(kHandle str)
 	{
-		string result = Conversions.CstrToString(NativeApi.kStringChars(str.handle));
-		return result;
+		return Conversions.CstrToString(NativeApi.kStringChars(str.handle));
 	}
 
 	[DllImport("kApi.dll")]
@@ -950,17 +916,14 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kStatus kStatMsgSetData(kHandle msg, kHandle data)
 	{
-		*(int*)(checked((nint)unchecked(msg.handle + 11 * 4))) = data.handle;
-		// The status is always 1; no failure path exists.
-		int result = 1;
-		return (kStatus)result;
+		*(int*)(msg.handle + 11 * 4) = data.handle;
+		// The status is always kOk; no failure path exists.
+		return kStatus.kOk;
 	}
 
 	public unsafe static kHandle kStatMsgData(kHandle msg)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kStatMsgData(msg.handle));
-		return result;
+		return new kHandle(NativeApi.kStatMsgData(msg.handle));
 	}
 
 	[DllImport("kApi.dll")]
@@ -1039,9 +1002,7 @@ public struct kCoreApi
 	/// </summary>
 	public unsafe static kHandle kTerrainGetProfile(kHandle terrain)
 	{
-		kHandle result = default(kHandle);
-		result = new kHandle(NativeApi.kTerrainGetProfile(terrain.handle));
-		return result;
+		return new kHandle(NativeApi.kTerrainGetProfile(terrain.handle));
 	}
 
 	[DllImport("kApi.dll")]
