@@ -847,7 +847,7 @@ namespace SolteRen.Support.OpenGL
 		[DllImport(GL_LIB, EntryPoint = "glDrawElements")]
 		public static unsafe extern void DrawElements(UInt32 mode, int count, UInt32 type, void* indices);
 		[DllImport(GL_LIB, EntryPoint = "glDrawPixels")]
-		public static unsafe extern void DrawPixels(int width, int height, UInt32 format, UInt32 type, void* pixelsglEdgeFlag);
+		public static unsafe extern void DrawPixels(int width, int height, UInt32 format, UInt32 type, void* pixels);
 		[DllImport(GL_LIB, EntryPoint = "glEdgeFlag")]
 		public static extern void EdgeFlag(bool flag);
 		[DllImport(GL_LIB, EntryPoint = "glEdgeFlagPointer")]
